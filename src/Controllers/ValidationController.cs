@@ -10,7 +10,7 @@ namespace WebApplication1.Controllers
         /// </summary>
         public JsonResult IsValidText(string text)
         {
-            if (text.Contains("text"))
+            if (text != null && text.Contains("text"))
             {
                 // AllowGet is needed because remote validation sends GET requests.
                 return Json(true, JsonRequestBehavior.AllowGet);
